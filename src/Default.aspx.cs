@@ -22,13 +22,13 @@ namespace s3Slide
 			// With no resolver, external entities and DTD references in the file are not fetched
 			// while loading.
 			doc.XmlResolver = null;
-			// A leading slash maps from the site root, so the file is found regardless of this
+			// A leading ~ maps from the application root, so the file is found regardless of this
 			// page's folder.
-			doc.Load(Server.MapPath("/contents.xml"));
+			doc.Load(Server.MapPath("~/contents.xml"));
 
 			// Load the XSL transform.
 			XslTransform xsl = new XslTransform();
-			xsl.Load(Server.MapPath("/slide.xsl"));
+			xsl.Load(Server.MapPath("~/slide.xsl"));
 
 			// Set the Xml control's Document and Xsl properties.
 			xmlTrans.Document = doc;
